@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Linq;
-using System.Collections.Generic;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -27,12 +26,11 @@ namespace Test_App
 			int count = this.cleanInt();
 			// Holds exactly count slots. cleanInt only returns count >= 1, so Min, Average and Max
 			// never see an empty sequence.
-			double[] nums = new double[count - 1 + 1];
+			double[] nums = new double[count];
 			this.GetNums(count, ref nums);
-			IEnumerable<double> iNums = nums;
-			this.lstOutput.Items.Add("Minimum:   " + Conversions.ToString(iNums.Min()));
-			this.lstOutput.Items.Add("Average:   " + iNums.Average().ToString("N2"));
-			this.lstOutput.Items.Add("Maximum:   " + Conversions.ToString(iNums.Max()));
+			this.lstOutput.Items.Add("Minimum:   " + Conversions.ToString(nums.Min()));
+			this.lstOutput.Items.Add("Average:   " + nums.Average().ToString("N2"));
+			this.lstOutput.Items.Add("Maximum:   " + Conversions.ToString(nums.Max()));
 		}
 
 		public void GetNums(int numcount, ref double[] numbers)
@@ -75,7 +73,7 @@ namespace Test_App
 				// valid count.
 				return this.cleanInt();
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 				Interaction.MsgBox("Try again", MsgBoxStyle.OkOnly);
 				return this.cleanInt();
@@ -89,7 +87,7 @@ namespace Test_App
 				string num = Interaction.InputBox("Enter " + Conversions.ToString(i) + suffix + " number", "Program Input");
 				return Conversions.ToDouble(num);
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 				Interaction.MsgBox("You done messed up A-aron", MsgBoxStyle.OkOnly, "Try again");
 				// Re-prompts for the same position, keeping its index and suffix.
