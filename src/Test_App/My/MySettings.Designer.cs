@@ -12,9 +12,7 @@ namespace Test_App.My {
             get {
                 
                 if ((addedHandler == false)) {
-                    object obj = addedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    lock (obj) {
+                    lock (addedHandlerLockObject) {
                         if ((addedHandler == false)) {
 
                             // Add a handler to automatically save the
